@@ -1,0 +1,6 @@
+namespace Torritix.TechHub.Common
+{
+    public class CommodityDataCommonFormat
+    {
+    }
+}
